@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
+using CymeLix;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
 [System.SerializableAttribute()]
