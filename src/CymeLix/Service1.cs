@@ -407,12 +407,19 @@ namespace CymeLix
             return Path.GetFullPath( path ).StartsWith( root, StringComparison.OrdinalIgnoreCase );
         }
 
+        // Concurrent calls that open the same file at once fail with a sharing violation, so every
+        // write to a log file takes this lock.
+        private static readonly object fileLock = new object();
+
         private void WriteStringFile( string Filename, string WriteString )
         {
-            // The text and its newline are two separate appends. Writes from concurrent calls to
-            // the same file can therefore interleave.
-            System.IO.File.AppendAllText( Filename, WriteString );
-            System.IO.File.AppendAllText( Filename, "\n" );        
+            // The text and its newline are written under one lock. Lines from concurrent calls to
+            // the same file can still interleave.
+            lock( fileLock )
+            {
+                System.IO.File.AppendAllText( Filename, WriteString );
+                System.IO.File.AppendAllText( Filename, "\n" );        
+            }
         }
 
         /// <summary>
@@ -426,9 +433,12 @@ namespace CymeLix
                 XmlSerializer xS = new XmlSerializer( res.GetType() );
                 // The writer is opened in append mode, so the serialized XML goes after the lines
                 // already written to the same file.
-                TextWriter tW = new StreamWriter( filename, true );
-                xS.Serialize( tW, res );
-                tW.Close();
+                lock( fileLock )
+                {
+                    TextWriter tW = new StreamWriter( filename, true );
+                    xS.Serialize( tW, res );
+                    tW.Close();
+                }
             }
             catch( Exception e )
             {
@@ -451,12 +461,12 @@ namespace CymeLix
             // next header.
             foreach( SoapUnknownHeader header in headers )
             {
-                // Only the first Response header that holds a matching child is used. Name
-                // includes any namespace prefix, so a prefixed element such as "p:Response" does
-                // not match. The comparison is case sensitive.
-                if( ( header.Element.Name == "Response" ) && ( header.Element.HasChildNodes ) )
+                // Only the first Response header that holds a matching child is used. LocalName
+                // leaves out any namespace prefix, so a prefixed element such as "p:Response"
+                // matches too. The comparison is case sensitive.
+                if( ( header.Element.LocalName == "Response" ) && ( header.Element.HasChildNodes ) )
                     foreach( XmlNode node in header.Element.ChildNodes )
-                        if( node.Name == "ProcessingID" )
+                        if( node.LocalName == "ProcessingID" )
                             return node.InnerText ;               
             }
             
@@ -472,9 +482,9 @@ namespace CymeLix
             {
                 // This uses the same matching rules as GetProcessingID but looks for RequestID
                 // instead.
-                if ((header.Element.Name == "Response") && (header.Element.HasChildNodes))
+                if ((header.Element.LocalName == "Response") && (header.Element.HasChildNodes))
                     foreach (XmlNode node in header.Element.ChildNodes)
-                        if (node.Name == "RequestID")
+                        if (node.LocalName == "RequestID")
                             return node.InnerText;
             }
 

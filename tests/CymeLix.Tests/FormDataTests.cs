@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace CymeLix.Tests
@@ -76,6 +79,29 @@ namespace CymeLix.Tests
             string name = PostForm("", header: null);
 
             Assert.Contains(" : PID = unknown, RID = , Status = 0\n", Log(name));
+        }
+
+        [Fact]
+        public void APrefixedResponseHeaderGivesThePidAndRid()
+        {
+            string name = PostForm("", header: "<h:Response xmlns:h=\"urn:caller\"><h:ProcessingID>P-5</h:ProcessingID>"
+                + "<h:RequestID>R-6</h:RequestID></h:Response>");
+
+            Assert.Contains(" : PID = P-5, RID = R-6, Status = 0\n", Log(name));
+        }
+
+        [Fact]
+        public void ConcurrentResultsForOneFormAreAllWritten()
+        {
+            string name = "test-" + Guid.NewGuid().ToString("N");
+
+            var results = Task.WhenAll(Enumerable.Range(0, 10)
+                .Select(i => service.PostAsync("FormData", "<FormName>" + name + "</FormName>" + Status
+                    + "<Response sequenceNumber=\"" + i + "\" lastModifiedTime=\"2026-01-02T03:04:05Z\">"
+                    + "<FormField><Name>Color</Name><ExtString>blue</ExtString></FormField></Response>", Header))).Result;
+
+            Assert.All(results, result => Assert.True(result.Status == 200, result.Text));
+            Assert.Equal(10, Regex.Matches(Log(name), "\t\tColor = blue\n").Count);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace CymeLix.Tests
@@ -44,6 +45,11 @@ namespace CymeLix.Tests
         /// the HTTP status and the response text.</summary>
         public (int Status, string Text) Post(string operation, string body, string header = null)
         {
+            return PostAsync(operation, body, header).Result;
+        }
+
+        public async Task<(int Status, string Text)> PostAsync(string operation, string body, string header = null)
+        {
             string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
                 + "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">"
                 + (header == null ? "" : "<soap:Header>" + header + "</soap:Header>")
@@ -54,8 +60,8 @@ namespace CymeLix.Tests
                 Content = new StringContent(envelope, Encoding.UTF8, "text/xml")
             };
             request.Headers.Add("SOAPAction", "\"http://tempuri.org/" + operation + "\"");
-            HttpResponseMessage response = client.SendAsync(request).Result;
-            return ((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
+            HttpResponseMessage response = await client.SendAsync(request);
+            return ((int)response.StatusCode, await response.Content.ReadAsStringAsync());
         }
 
         void Run(string script)
